@@ -1,0 +1,12 @@
+using global::System;
+using global::System.IO;
+using global::System.Threading.Tasks;
+using global::Uno;
+using global::Uno.Collections;
+using global::Uno.Threading;
+using global::Uno.UX;
+using global::Uno.UX.Markup;
+using global::Uno.Compiler.ExportTargetInterop;
+using global::Uno.Compiler;
+using global::Fuse.Scripting;
+using global::Fuse.Reactive;
