@@ -435,3 +435,16 @@ internal sealed class ValdeTo_FuseControlsText_Value_Property: global::Uno.UX.Pr
 	public override string Get() { return _obj.Value; }
 	public override void Set(string v, global::Uno.UX.IPropertyListener origin) { _obj.SetValue(v, origin); }
 }
+
+internal sealed class ValdeTo_FuseReactiveEach_Items_Property: global::Uno.UX.Property<object>
+{
+	global::Fuse.Reactive.Each _obj;
+	public ValdeTo_FuseReactiveEach_Items_Property(global::Fuse.Reactive.Each obj, global::Uno.UX.Selector name): base(name)
+	{
+		_obj = obj;
+	}
+	public override global::Uno.UX.PropertyObject Object { get { return _obj; } }
+	public override bool SupportsOriginSetter { get { return false; } }
+	public override object Get() { return _obj.Items; }
+	public override void Set(object v, global::Uno.UX.IPropertyListener origin) { _obj.Items = v; }
+}

@@ -8,10 +8,13 @@ using System.Collections.Generic;
 public class HashableWeakReference
 {
 	readonly WeakReference<object> _reference;
+	readonly int _hashCode;
 
 	public HashableWeakReference(WeakReference<object> reference)
 	{
 		_reference = reference;
+		object target;
+		_hashCode = reference.TryGetTarget(out target) ? target.GetHashCode() : 0;
 	}
 
 	public bool TryGetTarget(out object obj)
@@ -20,15 +23,12 @@ public class HashableWeakReference
 	}
 
 	/// <summary>
-	/// A collected target hashes to 0, so the hash of a stored key can change after collection and
-	/// the key may no longer be found by hashing.
+	/// The target's hash from when the wrapper was made, so a stored key keeps its hash after its
+	/// target is collected and can still be found by hashing.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		object target;
-		if (!_reference.TryGetTarget(out target))
-			return 0;
-		return target.GetHashCode();
+		return _hashCode;
 	}
 
 	public override bool Equals(object that)

@@ -108,7 +108,7 @@ namespace ValdeTo
         void InitializeUX()
         {
             var temp = new global::Fuse.Controls.Text();
-            temp_Value_inst = new global::ValdeTo.ValdeTo_FuseControlsText_Value_Property(temp, __selector0);
+            temp_Value_inst = new global::ValdeTo_FuseControlsText_Value_Property(temp, __selector0);
             this_Title_inst = new global::ValdeTo.ValdeTo_PageWithTitle_Title_Property(this, __selector1);
             temp_TextColor_inst = new global::ValdeTo.ValdeTo_FuseControlsText_TextColor_Property(temp, __selector2);
             this_HeaderTextColor_inst = new global::ValdeTo.ValdeTo_PageWithTitle_HeaderTextColor_Property(this, __selector3);
@@ -116,7 +116,7 @@ namespace ValdeTo
             temp1_Color_inst = new global::ValdeTo.ValdeTo_FuseControlsPanel_Color_Property(temp1, __selector4);
             this_HeaderColor_inst = new global::ValdeTo.ValdeTo_PageWithTitle_HeaderColor_Property(this, __selector5);
             var temp2 = new global::Fuse.Controls.Text();
-            temp2_Value_inst = new global::ValdeTo.ValdeTo_FuseControlsText_Value_Property(temp2, __selector0);
+            temp2_Value_inst = new global::ValdeTo_FuseControlsText_Value_Property(temp2, __selector0);
             this_Instructions_inst = new global::ValdeTo.ValdeTo_PageWithTitle_Instructions_Property(this, __selector6);
             var dockLayout = new global::Fuse.Layouts.DockLayout();
             var stackPanel = new global::Fuse.Controls.StackPanel();
@@ -179,10 +179,10 @@ namespace ValdeTo
         static global::Uno.UX.Selector __selector3;
         global::ValdeTo.ValdeTo_FuseControlsPanel_Color_Property temp1_Color_inst;
         global::ValdeTo.ValdeTo_FuseControlsText_TextColor_Property temp_TextColor_inst;
-        global::ValdeTo.ValdeTo_FuseControlsText_Value_Property temp2_Value_inst;
+        global::ValdeTo_FuseControlsText_Value_Property temp2_Value_inst;
         global::ValdeTo.ValdeTo_PageWithTitle_Instructions_Property this_Instructions_inst;
         global::ValdeTo.ValdeTo_PageWithTitle_HeaderTextColor_Property this_HeaderTextColor_inst;
-        global::ValdeTo.ValdeTo_FuseControlsText_Value_Property temp_Value_inst;
+        global::ValdeTo_FuseControlsText_Value_Property temp_Value_inst;
         global::ValdeTo.ValdeTo_PageWithTitle_HeaderColor_Property this_HeaderColor_inst;
         global::ValdeTo.ValdeTo_PageWithTitle_Title_Property this_Title_inst;
         static global::Uno.UX.Selector __selector5;
