@@ -16,7 +16,6 @@ namespace Uno.UX
 		public static bool operator !=(Selector a, Selector b) { return a._name != b._name; }
 		public override bool Equals(object obj) { return obj is Selector other && this == other; }
 		public override int GetHashCode() { return _name == null ? 0 : _name.GetHashCode(); }
-		public override string ToString() { return _name; }
 	}
 
 	public interface IPropertyListener
