@@ -31,7 +31,8 @@ void main()
     m = ((((d * (false ? vec2(a.x, float(1) - a.y) : a)) - e) / f) * g) + h;
     gl_Position = c * (l * vec4(vec3(a, float(0)), 1.));
 }
-", @"uniform vec4 i;
+", @"uniform bool b;
+uniform vec4 i;
 uniform float j, k;
 
 uniform sampler2D n;

@@ -135,11 +135,13 @@ namespace Fuse.Entities
 
         /// <summary>
         /// Turns the window point into a world ray for the child hit tests, and restores the
-        /// previous ray afterwards using its handle.
+        /// previous ray afterwards using its handle. Without a camera the children are hit tested
+        /// as they are drawn, in the parent's viewport.
         /// </summary>
         protected override void OnHitTest(HitTestContext args)
         {
             if (Viewport == null) return;
+            if (!HasCamera) { base.OnHitTest(args); return; }
             var ray = this.PointToWorldRay(args.WindowPoint);
             var handle = args.PushWorldRay(ray);
             base.OnHitTest(args);

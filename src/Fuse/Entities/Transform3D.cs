@@ -80,13 +80,13 @@ namespace Fuse.Entities
 			this.scale = new Float3(1, 1, 1);
 		}
 		/// <summary>
-		/// rotationDegrees is not derived from rot here, so RotationDegrees and IsFlat read zero
-		/// until the rotation is set again.
+		/// rotationDegrees is derived from rot, as the RotationQuaternion setter does.
 		/// </summary>
 		public Transform3D(Float3 pos, Float4 rot, Float3 scale)
 		{
 			this.position = pos;
 			this.rotationQuaternion = rot;
+			this.rotationDegrees = Quaternion.ToEulerAngleDegrees(rot);
 			this.scale = scale;
 		}
 

@@ -99,10 +99,9 @@ namespace Fuse.Entities.Filters
             dc.Clear(ClearColor, 1.0f);
             base.OnDraw(dc);
             dc.PopRenderTarget();
-            // The loop starts at 1, so Passes of 0 or 1 run no blur pass, and 4 runs three
-            // horizontal plus vertical rounds. Each round ends back in rt, which is what gets
-            // blitted.
-            for (int p = 1; p < Passes; p++)
+            // Passes of 0 runs no blur pass, and 4 runs four horizontal plus vertical rounds.
+            // Each round ends back in rt, which is what gets blitted.
+            for (int p = 0; p < Passes; p++)
             {
                 dc.PushRenderTarget(rt2.RenderTarget);
                 dc.Clear(new Uno.Float4(1.0f, 1.0f, 1.0f, 0.0f), 1.0f);
